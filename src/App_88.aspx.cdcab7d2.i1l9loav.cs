@@ -4,6 +4,75 @@ namespace ASP {
     public partial class default_aspx : sbm._default, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control165() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<a href=\"javascript:;\" class=\"dropdown-toggle\">\r\n\t\t\t\t\t\t\t<span class=\"micon dw dw-apartment\"></span><span class=\"mtext\">Door to Door Collection</span>\r\n\t\t\t\t\t\t</a>\r\n\t\t\t\t\t\t<ul class=\"submenu\">\r\n\t\t\t\t\t\t\t<li>");
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+
+            #line default
+            #line hidden
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 20727, 210,true};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control166() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Entry</span>");
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+
+            #line default
+            #line hidden
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 20988, 52,true};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA6() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            A6 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            @__ctrl.ID = "A6";
+            
+            #line default
+            #line hidden
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            @__ctrl.HRef = "dataentrydc.aspx";
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control166();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 20937, 107,false};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control167() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            
+            #line 54 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+
+            #line default
+            #line hidden
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 21044, 39,true};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control168() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<span class=\"micon dw dw-edit2\">   Data Updation</span>");
@@ -966,6 +1035,131 @@ return @__ctrl;
             #line hidden
 object[] __pageInspectorParams= new object[]{@__ctrl, null, 24006, 55,true};__PageInspector_SetTraceData( __pageInspectorParams);
 return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA29() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            
+            #line 103 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            A29 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 103 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            @__ctrl.ID = "A29";
+            
+            #line default
+            #line hidden
+            
+            #line 103 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            @__ctrl.HRef = "dataentryvchlsrvdtledit.aspx";
+            
+            #line default
+            #line hidden
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control200();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 23943, 122,false};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.LiteralControl __BuildControl__control201() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t\t\r\n\t\t\t\t\t\t</ul>\r\n\t\t\t\t\t");
+            
+            #line 103 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+
+            #line default
+            #line hidden
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 24065, 43,true};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private System.Web.UI.HtmlControls.HtmlGenericControl __BuildControldd10() {
+            System.Web.UI.HtmlControls.HtmlGenericControl @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlGenericControl("li");
+            
+            #line 98 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            dd10 = @__ctrl;
+            
+            #line default
+            #line hidden
+            
+            #line 98 "C:\Users\Administrator\source\repos\sbm\default.aspx"
+            @__ctrl.ID = "dd10";
+            
+            #line default
+            #line hidden
+            System.Web.UI.IAttributeAccessor __attributeAccessor = ((System.Web.UI.IAttributeAccessor)(@__ctrl));
+            __attributeAccessor.SetAttribute("class", "dropdown");
+            System.Web.UI.LiteralControl __ctrl1;
+            __ctrl1 = this.__BuildControl__control197();
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl2;
+            __ctrl2 = this.__BuildControlA28();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.LiteralControl __ctrl3;
+            __ctrl3 = this.__BuildControl__control199();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.HtmlControls.HtmlAnchor __ctrl4;
+            __ctrl4 = this.__BuildControlA29();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.LiteralControl __ctrl5;
+            __ctrl5 = this.__BuildControl__control201();
+            __parser.AddParsedSubObject(__ctrl5);
+object[] __pageInspectorParams= new object[]{@__ctrl, null, 23533, 580,false};__PageInspector_SetTraceData( __pageInspectorParams);
+return @__ctrl;
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        private void @__BuildControlTree(default_aspx @__ctrl) {
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html>\r\n<body>\r\n<ul>\r\n                    "));
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl1;
+            __ctrl1 = this.__BuildControldd6();
+            __parser.AddParsedSubObject(__ctrl1);
+            System.Web.UI.LiteralControl __ctrl2;
+            __ctrl2 = this.__BuildControl__control172();
+            __parser.AddParsedSubObject(__ctrl2);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl3;
+            __ctrl3 = this.__BuildControldd7();
+            __parser.AddParsedSubObject(__ctrl3);
+            System.Web.UI.LiteralControl __ctrl4;
+            __ctrl4 = this.__BuildControl__control180();
+            __parser.AddParsedSubObject(__ctrl4);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl5;
+            __ctrl5 = this.__BuildControldd8();
+            __parser.AddParsedSubObject(__ctrl5);
+            System.Web.UI.LiteralControl __ctrl6;
+            __ctrl6 = this.__BuildControl__control188();
+            __parser.AddParsedSubObject(__ctrl6);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl7;
+            __ctrl7 = this.__BuildControldd9();
+            __parser.AddParsedSubObject(__ctrl7);
+            System.Web.UI.LiteralControl __ctrl8;
+            __ctrl8 = this.__BuildControl__control196();
+            __parser.AddParsedSubObject(__ctrl8);
+            System.Web.UI.HtmlControls.HtmlGenericControl __ctrl9;
+            __ctrl9 = this.__BuildControldd10();
+            __parser.AddParsedSubObject(__ctrl9);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n</ul>\r\n</body>\r\n</html>\r\n"));
+        }
+
+        [System.Diagnostics.DebuggerNonUserCode()]
+        protected override void FrameworkInitialize() {
+            base.FrameworkInitialize();
+            this.@__BuildControlTree(this);
+        }
+
+        // Stand-in for Visual Studio's Page Inspector, which is not here: it takes the trace data and does nothing with it.
+        private void __PageInspector_SetTraceData(object[] parameters) {
         }
     }
 }
